@@ -42,7 +42,7 @@ public partial class Menu : MonoBehaviour
             this.renderer.material.color = Color.white;
             this.audio.PlayOneShot(this.sound);
             // Gives the click time to play before level 2 loads.
-            yield return new UnityEngine.WaitForSeconds(1f);
+            yield return new WaitForSeconds(1f);
             Application.LoadLevel(2);
         }
         
